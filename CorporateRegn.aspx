@@ -1,6 +1,5 @@
 <%@ Page Language="C#" Inherits="CorporateRegn" %>
 <%@ Register TagPrefix="uc" Namespace="ASP" Assembly="Hotel" %>
-<title>Corporate Registration</title>
 <script>function OpenModal(url, width, height) { window.open(url, '', 'width=' + width + ',height=' + height); }</script>
 <form id="form1" runat="server">
 <uc:usercontrol_hotelbanner_owner_ascx ID="HotelBanner_owner1" runat="server"/>
