@@ -67,7 +67,7 @@ public class CorporateRegn : System.Web.UI.Page, System.Web.SessionState.IRequir
 
     protected void ImageButton_Submit_Click(object sender, ImageClickEventArgs e)
     {
-
+        if (Session["UserName"] == null) return;
 
         String strquery = "insert into Hot_CorporateRegn values('" + Sql(Session["UserName"].ToString()) + "','" + Sql(txt_cid.Text) + "','" + Sql(txt_cnm.Text) + "','" + Sql(DrpCountry.Text) + "','" + Sql(DrpCity.Text) + "','" + Sql(txt_contactnm.Text) + "','" + Sql(txtAddress.Text) + "','" + Sql(txtEmail.Text) + "','" + Sql(txt_contactno.Text) + "','0')";
 
